@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class OpenNewScene : MonoBehaviour
+{
+	public string sceneName;
+
+	public void WriteAllDataFromInspectorAndRun ()
+	{
+		Application.LoadLevel (sceneName);
+	}
+}
