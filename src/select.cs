@@ -8,7 +8,7 @@ public class select : MonoBehaviour {
 	{
 	}
 
-	static bool bFlag = false;
+	static bool bShown = false;
 
 
 	void Start ()
@@ -20,9 +20,9 @@ public class select : MonoBehaviour {
 
 		// Static, so it survives scene reloads: the interstitial shows only on the first Start in
 		// this run, not after reset reloads or returns from title.
-		if( bFlag == false ){
+		if( bShown == false ){
 			AdmobController.OnInterstitial2 ();
-			bFlag = true;
+			bShown = true;
 		}
 
 	}
